@@ -1,0 +1,45 @@
+using System;
+
+namespace ArrayInput {
+    /// <summary>
+    /// Fixed-size array of five integers, indexed from one.
+    /// </summary>
+    public sealed partial class OneBasedArray:  System.Collections.IEnumerable,
+                            System.Collections.Generic.IEnumerable<int> {
+        public OneBasedArray() => NullBasedArray = new int[5];
+        public OneBasedArray Clone() {
+            var a = new OneBasedArray();
+            // Copies the values themselves, so later writes to either instance leave the other
+            // unchanged.
+            Array.Copy(NullBasedArray, a.NullBasedArray, 5);
+            return a;
+        }
+        [System.Runtime.CompilerServices.IndexerName("index")]
+        internal int this[int param] {
+            // Positions 1 to 5 map onto storage 0 to 4, so position 0 or 6 throws
+            // IndexOutOfRangeException.
+            get => NullBasedArray[param - 1];
+            set => NullBasedArray[param - 1] = value;
+        }
+        #region Array functions
+        /// <summary>
+        /// Yields elements in storage order, with position 1 first.
+        /// </summary>
+        public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable)NullBasedArray).GetEnumerator();
+        System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>)NullBasedArray).GetEnumerator();
+        #endregion
+        #region Comparison
+        public static bool operator ==(OneBasedArray a, OneBasedArray b) {
+            for (int q = 0; q < 5; q++)
+                if (a.NullBasedArray[q] != b.NullBasedArray[q]) return false;
+            return true;
+        }
+        public static bool operator !=(OneBasedArray a, OneBasedArray b) {
+            // Mirrors ==, returning true at the first differing element.
+            for (int q = 0; q < 5; q++)
+                if (a.NullBasedArray[q] != b.NullBasedArray[q]) return true;
+            return false;
+        }
+        #endregion
+    }
+}

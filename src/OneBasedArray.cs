@@ -6,6 +6,7 @@ namespace ArrayInput {
     /// </summary>
     public sealed partial class OneBasedArray:  System.Collections.IEnumerable,
                             System.Collections.Generic.IEnumerable<int> {
+        private int[] NullBasedArray;
         public OneBasedArray() => NullBasedArray = new int[5];
         public OneBasedArray Clone() {
             var a = new OneBasedArray();

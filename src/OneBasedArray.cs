@@ -31,12 +31,14 @@ namespace ArrayInput {
         #endregion
         #region Comparison
         public static bool operator ==(OneBasedArray a, OneBasedArray b) {
+            if (a is null || b is null) return a is null && b is null;
             for (int q = 0; q < 5; q++)
                 if (a.NullBasedArray[q] != b.NullBasedArray[q]) return false;
             return true;
         }
         public static bool operator !=(OneBasedArray a, OneBasedArray b) {
             // Mirrors ==, returning true at the first differing element.
+            if (a is null || b is null) return (a is null) != (b is null);
             for (int q = 0; q < 5; q++)
                 if (a.NullBasedArray[q] != b.NullBasedArray[q]) return true;
             return false;

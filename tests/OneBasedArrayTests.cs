@@ -41,6 +41,9 @@ namespace ArrayInput {
             var a = OneToFive();
             Assert.True(a == a.Clone());
             Assert.False(a != a.Clone());
+            OneBasedArray n = null;
+            Assert.True(n == null && a != n);
+            Assert.False(n != null || n == a);
             foreach (int p in new[] { 1, 5 }) {
                 var b = a.Clone();
                 b[p] = 0;

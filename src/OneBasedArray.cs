@@ -26,7 +26,7 @@ namespace ArrayInput {
         /// <summary>
         /// Yields elements in storage order, with position 1 first.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator() => ((System.Collections.IEnumerable)NullBasedArray).GetEnumerator();
+        public System.Collections.IEnumerator GetEnumerator() => NullBasedArray.GetEnumerator();
         System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>)NullBasedArray).GetEnumerator();
         #endregion
         #region Comparison

@@ -6,41 +6,41 @@ namespace ArrayInput {
     /// </summary>
     public sealed partial class OneBasedArray:  System.Collections.IEnumerable,
                             System.Collections.Generic.IEnumerable<int> {
-        private int[] NullBasedArray;
-        public OneBasedArray() => NullBasedArray = new int[5];
+        private int[] ZeroBasedArray;
+        public OneBasedArray() => ZeroBasedArray = new int[5];
         public OneBasedArray Clone() {
             var a = new OneBasedArray();
             // Copies the values themselves, so later writes to either instance leave the other
             // unchanged.
-            Array.Copy(NullBasedArray, a.NullBasedArray, 5);
+            Array.Copy(ZeroBasedArray, a.ZeroBasedArray, 5);
             return a;
         }
         [System.Runtime.CompilerServices.IndexerName("index")]
         internal int this[int param] {
             // Positions 1 to 5 map onto storage 0 to 4, so position 0 or 6 throws
             // IndexOutOfRangeException.
-            get => NullBasedArray[param - 1];
-            set => NullBasedArray[param - 1] = value;
+            get => ZeroBasedArray[param - 1];
+            set => ZeroBasedArray[param - 1] = value;
         }
         #region Array functions
         /// <summary>
         /// Yields elements in storage order, with position 1 first.
         /// </summary>
-        public System.Collections.IEnumerator GetEnumerator() => NullBasedArray.GetEnumerator();
-        System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>)NullBasedArray).GetEnumerator();
+        public System.Collections.IEnumerator GetEnumerator() => ZeroBasedArray.GetEnumerator();
+        System.Collections.Generic.IEnumerator<int> System.Collections.Generic.IEnumerable<int>.GetEnumerator() => ((System.Collections.Generic.IEnumerable<int>)ZeroBasedArray).GetEnumerator();
         #endregion
         #region Comparison
         public static bool operator ==(OneBasedArray a, OneBasedArray b) {
             if (a is null || b is null) return a is null && b is null;
             for (int q = 0; q < 5; q++)
-                if (a.NullBasedArray[q] != b.NullBasedArray[q]) return false;
+                if (a.ZeroBasedArray[q] != b.ZeroBasedArray[q]) return false;
             return true;
         }
         public static bool operator !=(OneBasedArray a, OneBasedArray b) {
             // Mirrors ==, returning true at the first differing element.
             if (a is null || b is null) return (a is null) != (b is null);
             for (int q = 0; q < 5; q++)
-                if (a.NullBasedArray[q] != b.NullBasedArray[q]) return true;
+                if (a.ZeroBasedArray[q] != b.ZeroBasedArray[q]) return true;
             return false;
         }
         #endregion

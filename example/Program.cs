@@ -4,8 +4,8 @@ namespace ArrayInput {
     static class Program {
         static void Main(string[] args) {
             var a = new OneBasedArray();
-            for (int q = 0; q < args.Length; q++)
-                a[q + 1] = int.Parse(args[q]);
+            for (int i = 0; i < args.Length; i++)
+                a[i + 1] = int.Parse(args[i]);
             Console.WriteLine(string.Join(" ", a));
             var b = a.Clone();
             b[1] = 9;

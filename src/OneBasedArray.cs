@@ -16,11 +16,11 @@ namespace ArrayInput {
             return a;
         }
         [System.Runtime.CompilerServices.IndexerName("index")]
-        internal int this[int param] {
+        internal int this[int position] {
             // Positions 1 to 5 map onto storage 0 to 4, so position 0 or 6 throws
             // IndexOutOfRangeException.
-            get => ZeroBasedArray[param - 1];
-            set => ZeroBasedArray[param - 1] = value;
+            get => ZeroBasedArray[position - 1];
+            set => ZeroBasedArray[position - 1] = value;
         }
         #region Array functions
         /// <summary>
@@ -32,15 +32,15 @@ namespace ArrayInput {
         #region Comparison
         public static bool operator ==(OneBasedArray a, OneBasedArray b) {
             if (a is null || b is null) return a is null && b is null;
-            for (int q = 0; q < 5; q++)
-                if (a.ZeroBasedArray[q] != b.ZeroBasedArray[q]) return false;
+            for (int i = 0; i < 5; i++)
+                if (a.ZeroBasedArray[i] != b.ZeroBasedArray[i]) return false;
             return true;
         }
         public static bool operator !=(OneBasedArray a, OneBasedArray b) {
             // Mirrors ==, returning true at the first differing element.
             if (a is null || b is null) return (a is null) != (b is null);
-            for (int q = 0; q < 5; q++)
-                if (a.ZeroBasedArray[q] != b.ZeroBasedArray[q]) return true;
+            for (int i = 0; i < 5; i++)
+                if (a.ZeroBasedArray[i] != b.ZeroBasedArray[i]) return true;
             return false;
         }
         #endregion
